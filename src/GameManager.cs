@@ -2,11 +2,11 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
+    public static int blocksLeft;
     
     void Start()
     {
-        // Counted once at start; nothing shown decrements it, so the pause depends on updates
-        // elsewhere.
+        // Counted once at start; each block takes one off as it breaks.
         blocksLeft = GameObject.FindGameObjectsWithTag("WBlock").Length;
     }
 

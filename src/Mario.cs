@@ -3,6 +3,9 @@ using UnityEngine.SceneManagement;
 
 public partial class Mario : MonoBehaviour
 {
+    public Vector2 initVel;
+    Rigidbody2D rb;
+    bool isMoving;
     
 
     void Start()

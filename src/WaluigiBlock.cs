@@ -18,6 +18,7 @@ public class WaluigiBlock : MonoBehaviour
     void OnCollisionEnter2D(Collision2D collision)
     {
         // Any collision destroys the block, whatever hit it.
+        GameManager.blocksLeft--;
         Destroy(this.gameObject);
     }
 }

@@ -4,6 +4,7 @@ public partial class Weegee : MonoBehaviour
 {
     public float speed = 3f;
     public float bounds = 7.7f;
+    Rigidbody2D rb;
     void Start()
     {
         rb = GetComponent<Rigidbody2D>();
